@@ -4,14 +4,14 @@ class Program
 {
     static void afficher_flag()
     {
-        byte[] s1 = {
+        byte[] encoded = {
             0xEC,0xE6,0xEB,0xE1,0xE5,0xF0,0xF3,0xFA,0xF9,0xF9,
             0xE5,0xF5,0xED,0xF5,0xE5,0xF8,0xF9,0xF3,0xF3,0xF9
         };
         byte key = 0xAA;
-        byte[] flag = new byte[s1.Length];
-        // Each byte is XORed with the single key, so the output length always equals s1's.
-        for(int i=0;i<flag.Length;i++) flag[i] = (byte)(s1[i] ^ key);
+        byte[] flag = new byte[encoded.Length];
+        // Each byte is XORed with the single key, so the output length always equals encoded's.
+        for(int i=0;i<flag.Length;i++) flag[i] = (byte)(encoded[i] ^ key);
 
         Console.WriteLine("Bravo ! Voici ton flag : " + Encoding.UTF8.GetString(flag));
     }
